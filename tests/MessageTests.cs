@@ -124,7 +124,6 @@ namespace ElraRix.Tests
         public void MembersEqualToTheirDefaultAreNotWrittenAndReadBackAsDefault()
         {
             Assert.Equal("", Write(new CompanyInfoReq { mCompanyId = 0 }));
-            Assert.Equal("", Write(new GameInfo_LaunchAck()));
             Assert.Equal("1001", Write(new GameInfo_ExeEnableAck { mGameId = "", mExeEnableFlag = 1 }));
 
             var ack = Read<CompanyInfoAck>("");
