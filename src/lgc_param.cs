@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net.Sockets;
 using ProtoBuf;
 using System.ComponentModel;
 
